@@ -1,0 +1,6 @@
+namespace Ixtetor.Saas.Tenant.Navigation;
+
+public class SaasTenantMenuNames
+{
+    public const string GroupName = "SaasTenant";
+}

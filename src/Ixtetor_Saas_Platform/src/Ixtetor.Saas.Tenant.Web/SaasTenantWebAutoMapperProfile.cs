@@ -1,0 +1,11 @@
+using AutoMapper;
+
+
+namespace Ixtetor.Saas.Tenant;
+
+public class SaasTenantWebAutoMapperProfile : AutoMapper.Profile
+{
+    public SaasTenantWebAutoMapperProfile()
+    {
+    }
+}
