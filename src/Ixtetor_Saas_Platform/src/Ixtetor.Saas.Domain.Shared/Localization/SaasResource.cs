@@ -1,0 +1,5 @@
+namespace Ixtetor.Saas.Localization;
+
+public class SaasResource
+{
+}

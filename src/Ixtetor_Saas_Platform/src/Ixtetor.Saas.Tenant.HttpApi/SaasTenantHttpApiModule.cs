@@ -1,0 +1,5 @@
+namespace Ixtetor.Saas.Tenant;
+
+public class SaasTenantHttpApiModule : Ixtetor.Vcp.Modularity.VcpModule
+{
+}
