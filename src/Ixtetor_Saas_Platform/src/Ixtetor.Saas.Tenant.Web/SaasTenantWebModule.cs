@@ -4,7 +4,7 @@ using Ixtetor.Vcp.VirtualFileSystem;
 
 namespace Ixtetor.Saas.Tenant;
 
-[Ixtetor.Vcp.Modularity.DependsOnAttribute(typeof(SaasTenantHttpApiModule), typeof(Ixtetor.Vcp.AspNetCore.Mvc.UI.Theme.Commercial.VcpAspNetCoreMvcUiThemeCommercialModule), typeof(Ixtetor.Vcp.FeatureManagement.VcpFeatureManagementWebModule), typeof(Ixtetor.Vcp.AutoMapper.VcpAutoMapperModule))]
+[Ixtetor.Vcp.Modularity.DependsOn(typeof(SaasTenantHttpApiModule), typeof(Ixtetor.Vcp.AspNetCore.Mvc.UI.Theme.Commercial.VcpAspNetCoreMvcUiThemeCommercialModule), typeof(Ixtetor.Vcp.FeatureManagement.VcpFeatureManagementWebModule), typeof(Ixtetor.Vcp.AutoMapper.VcpAutoMapperModule))]
 public class SaasTenantWebModule : Ixtetor.Vcp.Modularity.VcpModule
 {
     public override void PreConfigureServices(Ixtetor.Vcp.Modularity.ServiceConfigurationContext context)
