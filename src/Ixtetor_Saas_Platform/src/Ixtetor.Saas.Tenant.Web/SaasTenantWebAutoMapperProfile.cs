@@ -1,6 +1,5 @@
 using AutoMapper;
 
-
 namespace Ixtetor.Saas.Tenant;
 
 public class SaasTenantWebAutoMapperProfile : AutoMapper.Profile
